@@ -31,7 +31,6 @@ namespace prj_wfrm_centreCall_tickets
             this.lvContrat.Columns.AddRange(new System.Windows.Forms.ColumnHeader[] {
             this.num,
             this.rais,
-            this.numCentre,
             this.codeNaf,
             this.dateContrat,
             this.dureeMois,
@@ -76,7 +75,7 @@ namespace prj_wfrm_centreCall_tickets
             // 
             // columnHeader8
             // 
-            this.columnHeader8.Text = "Montant contrat";
+            this.columnHeader8.Text = "Montant tickets";
             // 
             // frmContratMin
             // 

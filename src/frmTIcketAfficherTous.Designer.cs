@@ -24,6 +24,7 @@ namespace prj_wfrm_centreCall_tickets
             this.cloturé = new System.Windows.Forms.ColumnHeader();
             this.Datecloture = new System.Windows.Forms.ColumnHeader();
             this.Heures = new System.Windows.Forms.ColumnHeader();
+            this.Technicien = new System.Windows.Forms.ColumnHeader();
             this.label2 = new System.Windows.Forms.Label();
             this.SuspendLayout();
             // 
@@ -36,7 +37,8 @@ namespace prj_wfrm_centreCall_tickets
             this.Objet,
             this.cloturé,
             this.Datecloture,
-            this.Heures});
+            this.Heures,
+            this.Technicien});
             this.lvTicket.HideSelection = false;
             this.lvTicket.Location = new System.Drawing.Point(112, 59);
             this.lvTicket.Name = "lvTicket";
@@ -82,6 +84,10 @@ namespace prj_wfrm_centreCall_tickets
             // 
             this.Heures.Text = "Heures";
             // 
+            // Technicien
+            // 
+            this.Technicien.Text = "Technicien";
+            // 
             // label2
             // 
             this.label2.AutoSize = true;
@@ -116,6 +122,7 @@ namespace prj_wfrm_centreCall_tickets
         private System.Windows.Forms.ColumnHeader cloturé;
         private System.Windows.Forms.ColumnHeader Datecloture;
         private System.Windows.Forms.ColumnHeader Heures;
+        private System.Windows.Forms.ColumnHeader Technicien;
         private System.Windows.Forms.Label label2;
     }
 }

@@ -36,7 +36,7 @@ namespace prj_wfrm_centreCall_tickets
                 DataTable dt = new DataTable();
                 // InvariantCulture makes the SQL use a dot. Example: 12.5 becomes "12.5", not
                 // "12,5". Both bounds are inclusive; a minimum above the maximum returns no rows.
-                string pRequete = ("select TCH_NUM, TCH_NOM, TCH_PRENOM from tb_technicien where TCH_TAUX >= " + mini.ToString(CultureInfo.InvariantCulture) + " and TCH_TAUX <= " + maxi.ToString(CultureInfo.InvariantCulture) + " ORDER BY TCH_NUM;");
+                string pRequete = ("select TCH_NUM, TCH_NOM, TCH_PRENOM, TCH_TAUX from tb_technicien where TCH_TAUX >= " + mini.ToString(CultureInfo.InvariantCulture) + " and TCH_TAUX <= " + maxi.ToString(CultureInfo.InvariantCulture) + " ORDER BY TCH_NUM;");
                 dt = Global.connexion(pRequete);
 
                 // Rows overwrite the shared tab.technicien array from index 0, so only the first
@@ -47,6 +47,7 @@ namespace prj_wfrm_centreCall_tickets
                     tab.technicien[i].numero = int.Parse(rw["TCH_NUM"].ToString());
                     tab.technicien[i].nomTech = rw["TCH_NOM"].ToString();
                     tab.technicien[i].prenomTech = rw["TCH_PRENOM"].ToString();
+                    tab.technicien[i].tauxHoraire = decimal.Parse(rw["TCH_TAUX"].ToString());
                     i++;
                 }
 
