@@ -51,14 +51,13 @@ namespace prj_wfrm_centreCall_tickets
             }
 
             tab.nbClients = i;
+            client_lvClients.Items.Clear();
             if (tab.nbClients == 0)
             {
                 MessageBox.Show("Aucun client", "Information", MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
             else
             {
-                client_lvClients.Items.Clear();
-
                 for (int j = 0; j < tab.nbClients; j++)
                 {
                     ListViewItem lvi = new ListViewItem();

@@ -53,14 +53,13 @@ namespace prj_wfrm_centreCall_tickets
 
                 tab.nbTechniciens = i;
 
+                tch_filtrer_lv1.Items.Clear();
                 if (tab.nbTechniciens == 0)
                 {
                     MessageBox.Show("Aucun technicien", "Information", MessageBoxButtons.OK, MessageBoxIcon.Error);
                 }
                 else
                 {
-                    tch_filtrer_lv1.Items.Clear();
-
                     for (int j = 0; j < tab.nbTechniciens; j++)
                     {
                         ListViewItem lvi = new ListViewItem();

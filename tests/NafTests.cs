@@ -30,6 +30,9 @@ public class NafTests
 
         Assert.Equal(new[] { new[] { clients[1].ToString(), "Beta" }, new[] { clients[2].ToString(), "Delta" } },
             Banc.Lignes(f, "client_lvClients"));
+
+        Assert.Equal("Aucun client", Banc.Message(() => activites.SelectedIndex = 2));
+        Assert.Empty(Banc.Lignes(f, "client_lvClients"));
     });
 
     [Fact]

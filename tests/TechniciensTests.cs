@@ -38,10 +38,10 @@ public class TechniciensTests
         var avant = Banc.Lignes(f, "tch_filtrer_lv1");
         Assert.Equal(new[] { martin.ToString(), petit.ToString() }, System.Array.ConvertAll(avant, l => l[0]));
 
-        Assert.Equal("Aucun technicien", Banc.Message(() => Rechercher(f, "50", "20")));
-        Assert.Equal(avant, Banc.Lignes(f, "tch_filtrer_lv1"));
-
         Assert.Equal("Valeur(s) incorrecte(s)", Banc.Message(() => Rechercher(f, "abc", "20")));
         Assert.Equal(avant, Banc.Lignes(f, "tch_filtrer_lv1"));
+
+        Assert.Equal("Aucun technicien", Banc.Message(() => Rechercher(f, "50", "20")));
+        Assert.Empty(Banc.Lignes(f, "tch_filtrer_lv1"));
     });
 }
