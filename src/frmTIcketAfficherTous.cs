@@ -14,7 +14,7 @@ namespace prj_wfrm_centreCall_tickets
         {
             // Sums the hours of every ticket, closed or not, to compute the average shown in
             // label1.
-            double voo = 0;
+            double totalHeures = 0;
             for (int i = 0; i < tab.nbTickets; i++)
             {
                 string clot = "non";
@@ -34,11 +34,11 @@ namespace prj_wfrm_centreCall_tickets
                 lv.SubItems.Add(tab.ticket[i].nbHeures.ToString());
                 lv.SubItems.Add(techni);
                 lvTicket.Items.Add(lv);
-                voo = voo + tab.ticket[i].nbHeures;
+                totalHeures = totalHeures + tab.ticket[i].nbHeures;
             }
             // With zero tickets, 0/0 would give NaN, so the label keeps its designer text.
             // Example: 3, 5 and 4 hours average to 4.
-            if(tab.nbTickets>0)  label1.Text = (voo / tab.nbTickets).ToString();
+            if(tab.nbTickets>0)  label1.Text = (totalHeures / tab.nbTickets).ToString();
         }
 
         private void label2_Click(object sender, EventArgs e)
