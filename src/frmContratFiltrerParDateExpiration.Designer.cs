@@ -30,8 +30,8 @@ namespace prj_wfrm_centreCall_tickets
         {
             this.contrat_lb1 = new System.Windows.Forms.Label();
             this.contrat_lvContrat = new System.Windows.Forms.ListView();
-            this.villeCentre = new System.Windows.Forms.ColumnHeader();
-            this.NumCentre = new System.Windows.Forms.ColumnHeader();
+            this.raisonSociale = new System.Windows.Forms.ColumnHeader();
+            this.numClient = new System.Windows.Forms.ColumnHeader();
             this.columnHeader1 = new System.Windows.Forms.ColumnHeader();
             this.columnHeader2 = new System.Windows.Forms.ColumnHeader();
             this.SuspendLayout();
@@ -50,8 +50,8 @@ namespace prj_wfrm_centreCall_tickets
             // contrat_lvContrat
             // 
             this.contrat_lvContrat.Columns.AddRange(new System.Windows.Forms.ColumnHeader[] {
-            this.NumCentre,
-            this.villeCentre,
+            this.numClient,
+            this.raisonSociale,
             this.columnHeader1,
             this.columnHeader2});
             this.contrat_lvContrat.HideSelection = false;
@@ -63,15 +63,15 @@ namespace prj_wfrm_centreCall_tickets
             this.contrat_lvContrat.UseCompatibleStateImageBehavior = false;
             this.contrat_lvContrat.View = System.Windows.Forms.View.Details;
             // 
-            // villeCentre
+            // raisonSociale
             // 
-            this.villeCentre.Text = "Raison Sociale";
-            this.villeCentre.Width = 143;
+            this.raisonSociale.Text = "Raison Sociale";
+            this.raisonSociale.Width = 143;
             // 
-            // NumCentre
+            // numClient
             // 
-            this.NumCentre.Text = "Numéro";
-            this.NumCentre.Width = 115;
+            this.numClient.Text = "Numéro";
+            this.numClient.Width = 115;
             // 
             // columnHeader1
             // 
@@ -99,8 +99,8 @@ namespace prj_wfrm_centreCall_tickets
         #endregion
         private System.Windows.Forms.Label contrat_lb1;
         private System.Windows.Forms.ListView contrat_lvContrat;
-        private System.Windows.Forms.ColumnHeader NumCentre;
-        private System.Windows.Forms.ColumnHeader villeCentre;
+        private System.Windows.Forms.ColumnHeader numClient;
+        private System.Windows.Forms.ColumnHeader raisonSociale;
         private System.Windows.Forms.ColumnHeader columnHeader1;
         private System.Windows.Forms.ColumnHeader columnHeader2;
     }
