@@ -36,9 +36,8 @@ namespace prj_wfrm_centreCall_tickets
             // tab.naf's order and codes must start at 1. Example: the third activity queries code
             // 3.
             int valeur = client_cbActivite.SelectedIndex + 1;
-            DataTable dt = new DataTable();
             string pRequete = "select CLI_NUM, CLI_RAISON from tb_client where CLI_CODE_NAF = " + valeur + " ;";
-            dt = Global.connexion(pRequete);
+            DataTable dt = Global.connexion(pRequete);
 
             // Rows overwrite the shared tab.client array from index 0, and nbClients becomes the
             // new count.

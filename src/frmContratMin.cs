@@ -29,7 +29,7 @@ namespace prj_wfrm_centreCall_tickets
             for (int i = 0; i < tab.nbClients; i++)
             {
                 ListViewItem lv = new ListViewItem(tab.client[i].numero.ToString());
-                lv.SubItems.Add(tab.client[i].raisonSociale.ToString());
+                lv.SubItems.Add(tab.client[i].raisonSociale);
                 lv.SubItems.Add(tab.client[i].intituleNaf);
                 lv.SubItems.Add(tab.client[i].dateContrat.ToString());
                 lv.SubItems.Add(tab.client[i].duree.ToString());

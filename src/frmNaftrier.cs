@@ -23,7 +23,7 @@ namespace prj_wfrm_centreCall_tickets
             for (int i = 0; i < tab.nbNaf; i++)
             {
                 ListViewItem lv = new ListViewItem(tab.naf[i].code.ToString());
-                lv.SubItems.Add(tab.naf[i].intitule.ToString());
+                lv.SubItems.Add(tab.naf[i].intitule);
                 lv.SubItems.Add(tab.naf[i].amount.ToString());
                 lvNaf.Items.Add(lv);
             }

@@ -33,11 +33,10 @@ namespace prj_wfrm_centreCall_tickets
                 float mini = float.Parse(tch_filtrer_tbHoraireMini.Text);
                 float maxi = float.Parse(tch_filtrer_tbHoraireMaxi.Text);
 
-                DataTable dt = new DataTable();
                 // InvariantCulture makes the SQL use a dot. Example: 12.5 becomes "12.5", not
                 // "12,5". Both bounds are inclusive; a minimum above the maximum returns no rows.
                 string pRequete = ("select TCH_NUM, TCH_NOM, TCH_PRENOM, TCH_TAUX from tb_technicien where TCH_TAUX >= " + mini.ToString(CultureInfo.InvariantCulture) + " and TCH_TAUX <= " + maxi.ToString(CultureInfo.InvariantCulture) + " ORDER BY TCH_NUM;");
-                dt = Global.connexion(pRequete);
+                DataTable dt = Global.connexion(pRequete);
 
                 // Rows overwrite the shared tab.technicien array from index 0, so only the first
                 // nbTechniciens entries are current.
